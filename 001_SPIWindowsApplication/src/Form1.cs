@@ -655,6 +655,45 @@ namespace SPIWindowsApplication
             additional_info_for_expert_mode_text = additional_info_for_expert_mode_text1;
         }
 
+        /// <summary>
+        /// Sends [channel_ctrl][Data] to the board. In expert mode each write is also listed in
+        /// richTextBox1.
+        /// </summary>
+        private void Write_to_SPI()
+        {
+            string frame = Module1.Send(channel_ctrl, Data);
+            if (Module1.Mode1)
+            {
+                richTextBox1.AppendText(additional_info_for_expert_mode_text + ", channel " + channel_ctrl + ": " + frame + "\n");
+            }
+        }
+
+        /// <summary>
+        /// Sends the frequency index and board type on channel 0, then the panel's registers.
+        /// </summary>
+        private void comboBox_02_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_02.SelectedIndex >= 0)
+            {
+                Module1.L1R1 = comboBox_02.SelectedIndex;
+            }
+            Prepare_Write_to_SPI("Frequency", "0");
+            Data = Module1.Hex(Module1.L1R1, Module1.mode_type_loader);
+            Write_to_SPI();
+            Panel_ADE1_Click(null, null);
+        }
+
+        /// <summary>
+        /// Sends the panel's states in the order saveToolStripMenuItem_Click writes them.
+        /// </summary>
+        private void Panel_ADE1_Click(object sender, EventArgs e)
+        {
+            Prepare_Write_to_SPI("ADE1", comboBoxADE1_CH.Text);
+            Data = Module1.Hex(checkBox1_ADE1, checkBox2_ADE1, numericUpDown1_ADE1, numericUpDown2_ADE1, numericUpDown3_ADE1,
+                numericUpDown4_ADE1, numericUpDown5_ADE1, numericUpDown6_ADE1, numericUpDown7_ADE1);
+            Write_to_SPI();
+        }
+
 
         private void Form1_Load_1(object sender, EventArgs e)
         {
@@ -681,10 +720,10 @@ namespace SPIWindowsApplication
 
 
             //Check baord connection
-            Module1.kp = Module1.xe();
+            Module1.asic_version = Module1.ch_pq();
 
             //in not connected then show message and stay in demo mode
-            if (Module1.kp == false)
+            if (Module1.asic_version == false)
             {
                 // The tool keeps running without a board. Only this warning shows the demo state.
                 label_13.Visible = true;
@@ -709,21 +748,21 @@ namespace SPIWindowsApplication
             // change them.
             if (this.legacyBox1.Checked)
             {
-                Module1.kl = 0;
-                Module1.kn = false;
-                Module1.kk = 0;
+                Module1.mode_type_loader = 0;
+                Module1.engineer_mode = false;
+                Module1.engineer_test = 0;
 
             }
             else
             {
-                Module1.kl = 1;
-                Module1.kn = true;
-                Module1.kk = 1;
+                Module1.mode_type_loader = 1;
+                Module1.engineer_mode = true;
+                Module1.engineer_test = 1;
 
             }
 
             // This must be set before the handler call below, which pushes the initial settings.
-            Module1.kj = 5;
+            Module1.L1R1 = 5;
             // The handler is called with null sender and args, so it must not depend on either.
             comboBox_02_SelectedIndexChanged(null, null);
         }
@@ -854,13 +893,14 @@ namespace SPIWindowsApplication
             this.legacyBox1.Visible = true;
             this.comboBoxADE1_CH.Enabled = true;
             // This flag tells Module1 that expert mode is active. ESM_Click clears it.
-            Module1.km = true;
+            Module1.Mode1 = true;
         }
 
         private void ESM_Click(object sender, EventArgs e)
         {
             System.Drawing.Size size = new System.Drawing.Size(287, 324);
             this.Size = size;
+            this.comboBox_02.Enabled = false;
             //Expert command line
             this.richTextBox1.Visible = false;
             //board selection
@@ -869,7 +909,7 @@ namespace SPIWindowsApplication
 
 
             // Leaving expert mode clears the flag set in EDM_Click.
-            Module1.km = false;
+            Module1.Mode1 = false;
         }
     }
 

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SPIWindowsApplication;
+using Xunit;
+
+// Module1 is static state shared by a part's tests.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// One part's window, shown as the program shows it, with the stand-in board's log when a board
+/// is attached.
+/// </summary>
+public sealed class Part : IDisposable
+{
+    public readonly Form1 Form;
+    public readonly string Log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
+    // Titles of the modal windows answered, in order.
+    public readonly List<string> Answered = new List<string>();
+
+    public Part(bool board = true)
+    {
+        Environment.SetEnvironmentVariable("SPIBOARD_LOG", board ? Log : null);
+        Module1.Mode1 = false;
+        Form = new Form1();
+        Form.Show();
+    }
+
+    public T Get<T>(string name)
+    {
+        return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+    }
+
+    public string[] Frames
+    {
+        get { return File.Exists(Log) ? File.ReadAllLines(Log) : new string[0]; }
+    }
+
+    public string Last
+    {
+        get { return Frames.LastOrDefault(); }
+    }
+
+    /// <summary>Clicks a control as a user does (a check box or radio button toggles first).</summary>
+    public void Click(string control)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>
+    /// Clicks a File menu item; every modal window it opens (file dialog, message box) is
+    /// accepted as a user would, a file dialog taking the name set on it before.
+    /// </summary>
+    public void Menu(string item)
+    {
+        using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.AcceptButton != null).ToArray())
+                {
+                    Answered.Add(modal.Text);
+                    modal.AcceptButton.PerformClick();
+                }
+            };
+            timer.Start();
+            Get<ToolStripMenuItem>(item).PerformClick();
+        }
+    }
+
+    /// <summary>Starts the part's exe as a user does, with the board attached, and returns the frames its start sent.</summary>
+    public static string[] Start(int frames, string arguments)
+    {
+        string log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
+        var start = new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\" " + arguments) { UseShellExecute = false };
+        start.EnvironmentVariables["SPIBOARD_LOG"] = log;
+        using (Process part = Process.Start(start))
+        {
+            for (int wait = 0; wait < 300 && (!File.Exists(log) || File.ReadAllLines(log).Length < frames); wait++)
+            {
+                Thread.Sleep(100);
+            }
+            Thread.Sleep(500);
+            part.Kill();
+        }
+        return File.ReadAllLines(log);
+    }
+
+    public void Dispose()
+    {
+        Form.Close();
+        Form.Dispose();
+        File.Delete(Log);
+    }
+}
