@@ -194,6 +194,69 @@ namespace SPIWindowsApplication
         }
 
         /// <summary>
+        /// Sends [channel_ctrl][Data] to the board. In expert mode each write is also listed in
+        /// richTextBox1.
+        /// </summary>
+        private void Write_to_SPI()
+        {
+            string frame = Module1.Send(channel_ctrl, Data);
+            if (Module1.Mode1)
+            {
+                richTextBox1.AppendText(additional_info_for_expert_mode_text + ", channel " + channel_ctrl + ": " + frame + "\n");
+            }
+        }
+
+        /// <summary>
+        /// Sends the frequency index and board type on channel 0, then the L and R taps.
+        /// </summary>
+        private void comboBox_02_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_02.SelectedIndex >= 0)
+            {
+                Module1.L1R1 = comboBox_02.SelectedIndex;
+            }
+            Prepare_Write_to_SPI("Frequency", "0");
+            Data = Module1.Hex(Module1.L1R1, Module1.mode_type_loader);
+            Write_to_SPI();
+            numericUpDown1L_1_ValueChanged(null, null);
+            numericUpDown1R_1_ValueChanged(null, null);
+        }
+
+        /// <summary>
+        /// Sends the 33 L taps, in the order saveToolStripMenuItem_Click writes them, on the L channel.
+        /// </summary>
+        private void numericUpDown1L_1_ValueChanged(object sender, EventArgs e)
+        {
+            Module1.ch1L = Convert.ToInt16(comboBoxCDE1L_CH.Text);
+            Prepare_Write_to_SPI("CDE1_L", Convert.ToString(Module1.ch1L));
+            Data = Module1.Hex(numericUpDown1L_1, numericUpDown2L_1, numericUpDown3L_1, numericUpDown4L_1, numericUpDown5L_1,
+                numericUpDown6L_1, numericUpDown7L_1, numericUpDown8L_1, numericUpDown9L_1, numericUpDown10L_1,
+                numericUpDown11L_1, numericUpDown12L_1, numericUpDown13L_1, numericUpDown14L_1, numericUpDown15L_1,
+                numericUpDown16L_1, numericUpDown17L_1, numericUpDown18L_1, numericUpDown19L_1, numericUpDown20L_1,
+                numericUpDown22L_1, numericUpDown23L_1, numericUpDown24L_1, numericUpDown25L_1, numericUpDown26L_1,
+                numericUpDown27L_1, numericUpDown28L_1, numericUpDown29L_1, numericUpDown30L_1, numericUpDown31L_1,
+                numericUpDown32L_1, numericUpDown33L_1, numericUpDown34L_1);
+            Write_to_SPI();
+        }
+
+        /// <summary>
+        /// Sends the 34 R taps on the R channel.
+        /// </summary>
+        private void numericUpDown1R_1_ValueChanged(object sender, EventArgs e)
+        {
+            Module1.ch1R = Convert.ToInt16(comboBoxCDE1R_CH.Text);
+            Prepare_Write_to_SPI("CDE1_R", Convert.ToString(Module1.ch1R));
+            Data = Module1.Hex(numericUpDown1R_1, numericUpDown2R_1, numericUpDown3R_1, numericUpDown4R_1, numericUpDown5R_1,
+                numericUpDown6R_1, numericUpDown7R_1, numericUpDown8R_1, numericUpDown9R_1, numericUpDown10R_1,
+                numericUpDown11R_1, numericUpDown12R_1, numericUpDown13R_1, numericUpDown14R_1, numericUpDown15R_1,
+                numericUpDown16R_1, numericUpDown17R_1, numericUpDown18R_1, numericUpDown19R_1, numericUpDown20R_1,
+                numericUpDown21R_1, numericUpDown22R_1, numericUpDown23R_1, numericUpDown24R_1, numericUpDown25R_1,
+                numericUpDown26R_1, numericUpDown27R_1, numericUpDown28R_1, numericUpDown29R_1, numericUpDown30R_1,
+                numericUpDown31R_1, numericUpDown32R_1, numericUpDown33R_1, numericUpDown34R_1);
+            Write_to_SPI();
+        }
+
+        /// <summary>
         /// Loads a settings file written by saveToolStripMenuItem_Click. Reading is strictly
         /// positional, so the line order here must match the writer exactly.
         /// </summary>

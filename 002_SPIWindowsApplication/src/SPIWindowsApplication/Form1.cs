@@ -32,7 +32,7 @@ namespace SPIWindowsApplication
         }
 
         /// <summary>
-        /// This stays null unless a container is assigned; abu relies on that to decide whether
+        /// This stays null unless a container is assigned; DisposeComponents relies on that to decide whether
         /// there is anything to dispose.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
@@ -209,7 +209,7 @@ namespace SPIWindowsApplication
         /// NullReferenceException when there is nothing to release. Calling it twice calls Dispose
         /// on the same container twice.
         /// </summary>
-        private void abu()
+        private void DisposeComponents()
         {
             if (components != null)
             {
