@@ -21,6 +21,59 @@ namespace SPIWindowsApplication
         }
 
         /// <summary>
+        /// Sends [channel_ctrl][Data] to the board. In expert mode each write is also listed in
+        /// richTextBox1.
+        /// </summary>
+        private void Write_to_SPI()
+        {
+            String frame = Module1.Send(channel_ctrl, Data);
+            if (Module1.Mode1)
+            {
+                richTextBox1.AppendText(additional_info_for_expert_mode_text + ", channel " + channel_ctrl + ": " + frame + "\n");
+            }
+        }
+
+        /// <summary>
+        /// Sends the frequency index and board type on channel 0, then the 168 states, in the
+        /// order toolStripMenuItem1_Click saves them, on the channel of comboBoxADE1_CH. Every
+        /// state control's change comes here.
+        /// </summary>
+        private void comboBox_02_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_02.SelectedIndex >= 0)
+            {
+                Module1.L1R1 = comboBox_02.SelectedIndex;
+            }
+            Prepare_Write_to_SPI("Frequency", "0");
+            Data = Module1.Hex(Module1.L1R1, Module1.mode_type_loader);
+            Write_to_SPI();
+            Prepare_Write_to_SPI("States", comboBoxADE1_CH.Text);
+            Data = Module1.Hex(checkBox5, checkBox24, checkBox1, checkBox2, checkBo1, checkBo2, checkBox1a, checkBox2a, checkBox3a,
+                checkBox4a, checkBox5a, checkBox6a, checkBox7a, checkBox8a, checkBox9a, checkBox1b, checkBox2b,
+                checkBox3b, checkBox4b, checkBox5b, checkBox6b, checkBox7b, checkBox8b, checkBox9b, checkBo1a,
+                checkBo2a, checkBo3a, checkBo4a, checkBo5a, checkBo6a, checkBo7a, checkBo8a, checkBo9a, checkBo1b,
+                checkBo2b, checkBo3b, checkBo4b, checkBo5b, checkBo6b, checkBo7b, checkBo8b, checkBo9b,
+                hScrollBarm1, hScrollBarm0, hScrollBar2a, hScrollBar3a, hScrollBar2b, hScrollBar3b, hScrollBar1a,
+                hScrollBar5a, hScrollBar1b, hScrollBar5b, hScrollBar6a, hScrollBar7a, hScrollBar6b, hScrollBar7b,
+                hScrollBar011, hScrollBar012, hScrollBar021, hScrollBar022, hScrollBaref, hScrollBarefs,
+                hScrollBarcsc, hScrollBam1, hScrollBam0, hScrollBa2a, hScrollBa3a, hScrollBa2b, hScrollBa3b,
+                hScrollBa1a, hScrollBa5a, hScrollBa1b, hScrollBa5b, hScrollBa6a, hScrollBa7a, hScrollBa6b,
+                hScrollBa7b, hScrollBa011, hScrollBa012, hScrollBa021, hScrollBa022, hScrollBaef, hScrollBaefs,
+                hScrollBacsc, Box1a, Box2a, Box3a, Box4a, Box5a, Box6a, Box7a, Box8a, Box9a, Box1b, Box2b, Box3b,
+                Box4b, Box5b, Box6b, Box7b, Box8b, Box9b, Bo1a, Bo2a, Bo3a, Bo4a, Bo5a, Bo6a, Bo7a, Bo8a, Bo9a,
+                Bo1b, Bo2b, Bo3b, Bo4b, Bo5b, Bo6b, Bo7b, Bo8b, Bo9b, radioButton011, radioButton012,
+                radioButton013, radioButton021, radioButton022, radioButton023, radioButto011, radioButto012,
+                radioButto013, radioButto021, radioButto022, radioButto023, radioButton1a, radioButton2a,
+                radioButton3a, radioButton4a, radioButton5a, radioButton6a, radioButton7a, radioButton8a,
+                radioButton9a, radioButton1b, radioButton2b, radioButton3b, radioButton4b, radioButton5b,
+                radioButton6b, radioButton7b, radioButton8b, radioButton9b, radioButto1a, radioButto2a,
+                radioButto3a, radioButto4a, radioButto5a, radioButto6a, radioButto7a, radioButto8a, radioButto9a,
+                radioButto1b, radioButto2b, radioButto3b, radioButto4b, radioButto5b, radioButto6b, radioButto7b,
+                radioButto8b, radioButto9b);
+            Write_to_SPI();
+        }
+
+        /// <summary>
         /// Startup handler. It applies command-line options, runs the device check, puts the form
         /// into simple mode, sets the Module1 flags from the legacy choice, and then runs the
         /// frequency handler once. The steps run in this order because each one depends on state
@@ -53,11 +106,11 @@ namespace SPIWindowsApplication
             }
             //
 
-            Module1.kv = Module1.xn();
+            Module1.asic_version = Module1.ch_pq();
 
-            // kv holds the result of Module1.xn(). When it is false, label_13 is shown, and the
+            // asic_version holds the result of Module1.ch_pq(). When it is false, label_13 is shown, and the
             // rest of startup still runs.
-            if (!Module1.kv)
+            if (!Module1.asic_version)
             {
                 label_13.Visible = true;
             }
@@ -71,32 +124,32 @@ namespace SPIWindowsApplication
             legacyBox1.Visible = false;
             comboBoxADE1_CH.Enabled = false;
             // This default is overwritten in both branches below. The legacy checkbox alone
-            // decides the final value of ks.
-            Module1.ks = true;
+            // decides the final value of engineer_mode.
+            Module1.engineer_mode = true;
             //
             if (legacyBox1.Checked == true)
             {
-                Module1.kq = 0;
-                Module1.ks = false;
-                Module1.kp = 0;
+                Module1.mode_type_loader = 0;
+                Module1.engineer_mode = false;
+                Module1.engineer_test = 0;
             }
             else
             {
-                Module1.kq = 1;
-                Module1.ks = true;
-                Module1.kp = 1;
+                Module1.mode_type_loader = 1;
+                Module1.engineer_mode = true;
+                Module1.engineer_test = 1;
             }
             //
-            Module1.ko = 5;
+            Module1.L1R1 = 5;
             // Called directly with null arguments to apply the current frequency selection once at
-            // startup. It runs last, so it sees the ko, kq, ks and kp values set above. The
+            // startup. It runs last, so it sees the L1R1, mode_type_loader, engineer_mode and engineer_test values set above. The
             // handler must not dereference sender or e.
             comboBox_02_SelectedIndexChanged(null, null);
         }
 
         /// <summary>
         /// Switches to expert mode. It enables the frequency combo box and the channel state box,
-        /// and shows the info box, the legacy checkbox and the extra checkboxes. kt = true records
+        /// and shows the info box, the legacy checkbox and the extra checkboxes. Mode1 = true records
         /// the mode for code elsewhere that checks it.
         /// </summary>
         private void EDM_Click(object sender, EventArgs e)
@@ -109,8 +162,8 @@ namespace SPIWindowsApplication
             checkBox4.Visible = true;
             checkBox5.Visible = true;
 
-            // kt is the mode flag. EDM_Click sets it to true and ESM_Click sets it back to false.
-            Module1.kt = true;
+            // Mode1 is the mode flag. EDM_Click sets it to true and ESM_Click sets it back to false.
+            Module1.Mode1 = true;
             comboBoxADE1_CH.Enabled = true;
         }
 
@@ -133,8 +186,8 @@ namespace SPIWindowsApplication
             numericUpDown1.Visible = false;
             label113.Visible = false;
 
-            // Clearing kt returns any code that checks it to simple-mode behaviour.
-            Module1.kt = false;
+            // Clearing Mode1 returns any code that checks it to simple-mode behaviour.
+            Module1.Mode1 = false;
 
             comboBoxADE1_CH.Enabled = false;
         }
