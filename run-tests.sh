@@ -6,7 +6,7 @@ passed=0
 failed=0
 for dir in tests/*/; do
     name=$(basename "$dir")
-    out=$(NO_COLOR=1 xvfb-run -a mono "$dir/bin/Debug/net48/$name.exe" 2>&1)
+    out=$(NO_COLOR=1 timeout 900 xvfb-run -a mono "$dir/bin/Debug/net48/$name.exe" 2>&1)
     echo "$out"
     summary=$(echo "$out" | grep -o "Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*" | tail -1)
     if [ -z "$summary" ]; then

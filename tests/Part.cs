@@ -58,14 +58,19 @@ public sealed class Part : IDisposable
     /// </summary>
     public void Menu(string item)
     {
+        var seen = new HashSet<Form>();
         using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
         {
+            // A window is answered at the tick after the one that first sees it shown.
             timer.Tick += delegate
             {
-                foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.AcceptButton != null).ToArray())
+                foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible && f.AcceptButton != null).ToArray())
                 {
-                    Answered.Add(modal.Text);
-                    modal.AcceptButton.PerformClick();
+                    if (!seen.Add(modal))
+                    {
+                        Answered.Add(modal.Text);
+                        modal.AcceptButton.PerformClick();
+                    }
                 }
             };
             timer.Start();

@@ -17,6 +17,48 @@ namespace SPIWindowsApplication
             additional_info_for_expert_mode_text = additional_info_for_expert_mode_text1;
         }
 
+        /// <summary>
+        /// Sends [channel_ctrl][Data] to the board. In expert mode each write is also listed in
+        /// richTextBox1.
+        /// </summary>
+        private void Write_to_SPI()
+        {
+            string frame = Module1.Send(channel_ctrl, Data);
+            if (Module1.Mode1)
+            {
+                richTextBox1.AppendText(additional_info_for_expert_mode_text + ", channel " + channel_ctrl + ": " + frame + "\n");
+            }
+        }
+
+        /// <summary>
+        /// Sends the frequency index and board type on channel 0, then the states.
+        /// </summary>
+        private void comboBox_02_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_02.SelectedIndex >= 0)
+            {
+                Module1.L1R1 = comboBox_02.SelectedIndex;
+            }
+            Prepare_Write_to_SPI("Frequency", "0");
+            Data = Module1.Hex(Module1.L1R1, Module1.mode_type_loader);
+            Write_to_SPI();
+            hScrollBar1d_ValueChanged(null, null);
+        }
+
+        /// <summary>
+        /// Sends the 18 check states, the 16 radio states and the 40 slider values, in the order
+        /// toolStripMenuItem1_Click saves them, on the channel of comboBoxADE1_CH.
+        /// </summary>
+        private void hScrollBar1d_ValueChanged(object sender, EventArgs e)
+        {
+            VScrollBar[] vsb1 = new VScrollBar[40] { vScrollBar6,vScrollBar5,vScrollBar10,vScrollBar9,vScrollBar7,vScrollBar15,vScrollBar14,vScrollBar8,vScrollBar12,vScrollBar13,vScrollBar19,vScrollBar20,vScrollBar16,vScrollBar11,vScrollBar2,vScrollBar4,vScrollBar3,vScrollBar1,vScrollBar18,vScrollBar17,vScrollBar29,vScrollBar30,vScrollBar26,vScrollBar25,vScrollBar22,vScrollBar24,vScrollBar23,vScrollBar21,vScrollBar28,vScrollBar27,vScrollBar39,vScrollBar40,vScrollBar36,vScrollBar35,vScrollBar32,vScrollBar34,vScrollBar33,vScrollBar31,vScrollBar38,vScrollBar37};          
+            CheckBox[] chb1 = new CheckBox[] { checkBox7, checkBox5, checkBox1, checkBox2, checkBox3, checkBox4, checkBox6, checkBox8, checkBox25, checkBox26, checkBox27, checkBox28, checkBox29, checkBox30, checkBox31, checkBox32, checkBox33, checkBox34 }; 
+            RadioButton[] rb1 = new RadioButton[16] { radioButton1, radioButton2, radioButton3, radioButton4, radioButton8, radioButton7, radioButton6, radioButton5, radioButton12, radioButton11, radioButton10, radioButton9, radioButton16, radioButton15, radioButton14, radioButton13 };
+            Prepare_Write_to_SPI("States", comboBoxADE1_CH.Text);
+            Data = Module1.Hex(chb1) + " " + Module1.Hex(rb1) + " " + Module1.Hex(vsb1);
+            Write_to_SPI();
+        }
+
         private void Form1_Load_1(object sender, EventArgs e)
         {
            
@@ -36,8 +78,8 @@ namespace SPIWindowsApplication
                 comboBoxADE1_CH.Text = i[1];
             }
             
-            Module1.kz = Module1.xo();
-            if (!(Module1.kz))
+            Module1.asic_version = Module1.ch_pq();
+            if (!(Module1.asic_version))
             {
                 label_13.Visible = true;
             }
@@ -50,18 +92,18 @@ namespace SPIWindowsApplication
 
             if (legacyBox1.Checked)
             {
-                Module1.kv = 0;
-                Module1.kx = false;
-                Module1.ku = 0;
+                Module1.mode_type_loader = 0;
+                Module1.engineer_mode = false;
+                Module1.engineer_test = 0;
             }
             else
             {
-                Module1.kv = 1;
-                Module1.kx = true;
-                Module1.ku = 1;
+                Module1.mode_type_loader = 1;
+                Module1.engineer_mode = true;
+                Module1.engineer_test = 1;
             }
 
-            Module1.kt = 5;
+            Module1.L1R1 = 5;
             // Runs the handler once with null arguments so the form starts in step with the
             // current comboBox_02 value, so that handler must accept a null sender.
             comboBox_02_SelectedIndexChanged(null, null);
@@ -76,7 +118,7 @@ namespace SPIWindowsApplication
             comboBox_02.Enabled = true;
             richTextBox1.Visible = true;
             legacyBox1.Visible = true;
-            Module1.kw = true;
+            Module1.Mode1 = true;
             comboBoxADE1_CH.Enabled = true;
         }
         private void ESM_Click(object sender, EventArgs e)
@@ -85,7 +127,7 @@ namespace SPIWindowsApplication
             comboBox_02.Enabled = false;
             richTextBox1.Visible = false;
             legacyBox1.Visible = false;
-            Module1.kw = false;
+            Module1.Mode1 = false;
             comboBoxADE1_CH.Enabled = false;
         }
 

@@ -113,7 +113,6 @@ public class Part002Tests
 
             File.WriteAllLines(file, saved.Take(9).Concat(new[] { "x" }));
             Tap(part, 2, "L").Value = 7;
-            int sent = part.Frames.Length;
             part.Menu("openToolStripMenuItem");
             Assert.Equal("Error", part.Answered.Last());
             Assert.Equal(0, Tap(part, 2, "L").Value);
