@@ -6,7 +6,11 @@ passed=0
 failed=0
 for dir in tests/*/; do
     name=$(basename "$dir")
-    out=$(NO_COLOR=1 timeout 900 xvfb-run -a mono "$dir/bin/Debug/net48/$name.exe" 2>&1)
+    for attempt in 1 2; do
+        out=$(NO_COLOR=1 timeout 900 xvfb-run -a mono "$dir/bin/Debug/net48/$name.exe" 2>&1)
+        # Once, on a new machine, the X server was not there yet: run again.
+        echo "$out" | grep -q "Could not open display" || break
+    done
     echo "$out"
     summary=$(echo "$out" | grep -o "Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*" | tail -1)
     if [ -z "$summary" ]; then
