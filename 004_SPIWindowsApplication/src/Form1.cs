@@ -23,11 +23,7 @@ namespace SPIWindowsApplication
         /// </summary>
         private void Write_to_SPI()
         {
-            string frame = Module1.Send(channel_ctrl, Data);
-            if (Module1.Mode1)
-            {
-                richTextBox1.AppendText(additional_info_for_expert_mode_text + ", channel " + channel_ctrl + ": " + frame + "\n");
-            }
+            Module1.Send(additional_info_for_expert_mode_text, channel_ctrl, Data, richTextBox1);
         }
 
         /// <summary>

@@ -68,9 +68,9 @@ namespace SPIWindowsApplication
 
         /// <summary>
         /// Sends the frame [channel][data bytes] through deviceHandle; nothing is sent while it is
-        /// zero. Returns the frame as hex text.
+        /// zero. In expert mode the write is also listed in the window's text box, with its info.
         /// </summary>
-        public static string Send(string channel, string data)
+        public static void Send(string info, string channel, string data, RichTextBox log)
         {
             string frame = Hex(channel) + " " + data;
             if (deviceHandle != IntPtr.Zero)
@@ -83,7 +83,10 @@ namespace SPIWindowsApplication
                 }
                 SPIBoard.Write(deviceHandle, bytes);
             }
-            return frame;
+            if (Mode1)
+            {
+                log.AppendText(info + ", channel " + channel + ": " + frame + "\n");
+            }
         }
     }
 }
