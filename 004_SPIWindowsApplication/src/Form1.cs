@@ -52,7 +52,7 @@ namespace SPIWindowsApplication
             RadioButton[] rb1 = new RadioButton[16] { radioButton1, radioButton2, radioButton3, radioButton4, radioButton8, radioButton7, radioButton6, radioButton5, radioButton12, radioButton11, radioButton10, radioButton9, radioButton16, radioButton15, radioButton14, radioButton13 };
             Prepare_Write_to_SPI("States", comboBoxADE1_CH.Text);
             Data = Module1.Hex(chb1) + " " + Module1.Hex(rb1) + " " + Module1.Hex(vsb1);
-Write_to_SPI();
+            Write_to_SPI();
         }
 
         private void Form1_Load_1(object sender, EventArgs e)
