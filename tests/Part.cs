@@ -19,12 +19,16 @@ using Xunit;
 public sealed class Part : IDisposable
 {
     public readonly Form1 Form;
-    public readonly string Log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
+    // A folder of the test's own for the log and the state files: Mono's file dialog deadlocks
+    // when it is answered while it makes thumbnails of the pictures in the folder it lists.
+    public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+    public readonly string Log;
     // Titles of the modal windows answered, in order.
     public readonly List<string> Answered = new List<string>();
 
     public Part(bool board = true)
     {
+        Log = Path.Combine(Folder, "board.log");
         Environment.SetEnvironmentVariable("SPIBOARD_LOG", board ? Log : null);
         Module1.Mode1 = false;
         Form = new Form1();
@@ -44,6 +48,11 @@ public sealed class Part : IDisposable
     public string Last
     {
         get { return Frames.LastOrDefault(); }
+    }
+
+    public string StateFile
+    {
+        get { return Path.Combine(Folder, "state.txt"); }
     }
 
     /// <summary>Clicks a control as a user does (a check box or radio button toggles first).</summary>
@@ -100,6 +109,6 @@ public sealed class Part : IDisposable
     {
         Form.Close();
         Form.Dispose();
-        File.Delete(Log);
+        Directory.Delete(Folder, true);
     }
 }

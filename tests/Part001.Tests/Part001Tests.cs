@@ -72,9 +72,9 @@ public class Part001Tests
     [Fact]
     public void SaveStateThenLoadStateRestoresControlsAndSends()
     {
-        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         using (var part = new Part())
         {
+            string file = part.StateFile;
             part.Get<NumericUpDown>("numericUpDown7_ADE1").Value = 9;
             part.Click("checkBox1_ADE1");
             part.Get<OpenFileDialog>("openFileDialog1").FileName = file;
@@ -89,21 +89,19 @@ public class Part001Tests
             Assert.False(part.Get<CheckBox>("checkBox1_ADE1").Checked);
             Assert.Equal("01 00 00 " + "7F 7F 7F 7F 7F 3F 09", part.Last);
         }
-        File.Delete(file);
     }
 
     [Fact]
     public void LoadStateOfBadValueShowsErrorAndStillSends()
     {
-        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        File.WriteAllLines(file, new[] { "Frequency: ", "400 kBit/s", "Channels state: ", "2", "ADE1 states: ", "True", "True", "12", "x" });
         using (var part = new Part())
         {
+            string file = part.StateFile;
+            File.WriteAllLines(file, new[] { "Frequency: ", "400 kBit/s", "Channels state: ", "2", "ADE1 states: ", "True", "True", "12", "x" });
             part.Get<OpenFileDialog>("openFileDialog1").FileName = file;
             part.Menu("openToolStripMenuItem");
             Assert.Equal("Error", part.Answered[part.Answered.Count - 1]);
             Assert.Equal("02 01 01 0C 7F 7F 7F 7F 3F 3F", part.Last);
         }
-        File.Delete(file);
     }
 }

@@ -92,9 +92,9 @@ public class Part002Tests
     [Fact]
     public void SaveStateThenLoadStateRestoresTapsAndChannels()
     {
-        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         using (var part = new Part())
         {
+            string file = part.StateFile;
             Tap(part, 34, "R").Value = 99;
             part.Get<OpenFileDialog>("openFileDialog1").FileName = file;
             part.Menu("saveToolStripMenuItem");
@@ -118,7 +118,6 @@ public class Part002Tests
             Assert.Equal(0, Tap(part, 2, "L").Value);
             Assert.Equal(new[] { Taps(1, "R", t => t == 34 ? 99 : t == 1 || t == 10 || t == 21 || t == 22 ? 64 : 0), Taps(2, "L") }, part.Frames.Skip(part.Frames.Length - 2));
         }
-        File.Delete(file);
     }
 
     [Fact]

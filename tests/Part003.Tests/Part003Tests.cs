@@ -52,9 +52,9 @@ public class Part003Tests
     [Fact]
     public void SaveStateThenLoadStateAppliesDefaultsThenSavedStates()
     {
-        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         using (var part = new Part())
         {
+            string file = part.StateFile;
             var box = part.Get<CheckBox>("Box3a");
             var radio = part.Get<RadioButton>("radioButton4a");
             part.Click("Box3a");
@@ -82,7 +82,6 @@ public class Part003Tests
             part.Menu("toolStripMenuItem2");
             Assert.Equal("Error", part.Answered.Last());
         }
-        File.Delete(file);
     }
 
     [Fact]

@@ -73,9 +73,9 @@ public class Part004Tests
     [Fact]
     public void SaveStateThenLoadStateRestoresAndSends()
     {
-        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         using (var part = new Part())
         {
+            string file = part.StateFile;
             part.Get<VScrollBar>("vScrollBar37").Value = 255;
             part.Click("checkBox7");
             part.Click("radioButton16");
@@ -100,7 +100,6 @@ public class Part004Tests
             Assert.Equal(sent + 1, part.Frames.Length);
             Assert.Equal(Frame(1, (0, 1), (30, 1), (73, 255), (34, 1)), part.Last);
         }
-        File.Delete(file);
     }
 
     [Fact]
