@@ -63,9 +63,9 @@ public sealed class Part : IDisposable
 
     /// <summary>
     /// Clicks a File menu item; every modal window it opens (file dialog, message box) is
-    /// accepted as a user would, a file dialog taking the name set on it before.
+    /// accepted as a user would, a file dialog taking the name set on it before, or cancelled.
     /// </summary>
-    public void Menu(string item)
+    public void Menu(string item, bool accept = true)
     {
         var seen = new HashSet<Form>();
         using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
@@ -78,7 +78,7 @@ public sealed class Part : IDisposable
                     if (!seen.Add(modal))
                     {
                         Answered.Add(modal.Text);
-                        modal.AcceptButton.PerformClick();
+                        (accept ? modal.AcceptButton : modal.CancelButton).PerformClick();
                     }
                 }
             };

@@ -177,8 +177,7 @@ namespace SPIWindowsApplication
             VScrollBar[] vsb1 = new VScrollBar[40] { vScrollBar6, vScrollBar5, vScrollBar10, vScrollBar9, vScrollBar7, vScrollBar15, vScrollBar14, vScrollBar8, vScrollBar12, vScrollBar13, vScrollBar19, vScrollBar20, vScrollBar16, vScrollBar11, vScrollBar2, vScrollBar4, vScrollBar3, vScrollBar1, vScrollBar18, vScrollBar17, vScrollBar29, vScrollBar30, vScrollBar26, vScrollBar25, vScrollBar22, vScrollBar24, vScrollBar23, vScrollBar21, vScrollBar28, vScrollBar27, vScrollBar39, vScrollBar40, vScrollBar36, vScrollBar35, vScrollBar32, vScrollBar34, vScrollBar33, vScrollBar31, vScrollBar38, vScrollBar37 };  
             CheckBox[] chb1 = new CheckBox[] { checkBox7, checkBox5, checkBox1, checkBox2, checkBox3, checkBox4, checkBox6, checkBox8, checkBox25, checkBox26, checkBox27, checkBox28, checkBox29, checkBox30, checkBox31, checkBox32, checkBox33, checkBox34 };
             RadioButton[] rb1 = new RadioButton[16] { radioButton1, radioButton2, radioButton3, radioButton4, radioButton8, radioButton7, radioButton6, radioButton5, radioButton12, radioButton11, radioButton10, radioButton9, radioButton16, radioButton15, radioButton14, radioButton13 };
-            openFileDialog1.ShowDialog();
-            if (openFileDialog1.FileName != null)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && openFileDialog1.FileName != null)
             {
                 try
                 {                    

@@ -92,9 +92,13 @@ public class Part004Tests
             Assert.Equal(255, part.Get<VScrollBar>("vScrollBar37").Value);
             Assert.Equal(Frame(1, (0, 1), (30, 1), (73, 255)), part.Last);
 
-            File.WriteAllLines(file, saved.Take(6).Concat(new[] { "yes" }));
             part.Get<VScrollBar>("vScrollBar6").Value = 1;
             int sent = part.Frames.Length;
+            part.Menu("toolStripMenuItem2", accept: false);
+            Assert.Equal(1, part.Get<VScrollBar>("vScrollBar6").Value);
+            Assert.Equal(sent, part.Frames.Length);
+
+            File.WriteAllLines(file, saved.Take(6).Concat(new[] { "yes" }));
             part.Menu("toolStripMenuItem2");
             Assert.Equal("Error", part.Answered.Last());
             Assert.Equal(sent + 1, part.Frames.Length);
