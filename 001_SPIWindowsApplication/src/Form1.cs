@@ -700,9 +700,8 @@ namespace SPIWindowsApplication
 
             if (arguments.Length > 2)
             {
-                // Convert.ToBoolean accepts only "true"/"false" in any case. Anything else throws
-                // and aborts the form load.
-                this.legacyBox1.Checked = Convert.ToBoolean(arguments[2]);
+                // Only "true"/"false", in any case, are read. Anything else leaves the box unchecked.
+                this.legacyBox1.Checked = bool.TryParse(arguments[2], out bool legacy) && legacy;
             }
 
             if (arguments.Length > 1)

@@ -82,12 +82,12 @@ namespace SPIWindowsApplication
             // Element 0 is the program path, so the first real argument is at index 1. The
             // expected call is "<exe> [channel state] [legacy true|false]".
             String[] args = Environment.GetCommandLineArgs();
-            // The legacy flag comes from the second argument. Convert.ToBoolean only accepts
+            // The legacy flag comes from the second argument. Boolean.TryParse only accepts
             // "True" or "False" in any letter case, with surrounding spaces allowed. Any other
-            // text throws FormatException, and this handler does not catch it.
+            // text leaves the flag false.
             if (args.Length > 2)
             {
-                legacyUser = Convert.ToBoolean(args[2]);
+                Boolean.TryParse(args[2], out legacyUser);
                 // The checkbox must be set here, before the branch further down reads
                 // legacyBox1.Checked. Without an argument, the branch uses the state the checkbox
                 // has at this point.

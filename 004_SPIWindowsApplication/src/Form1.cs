@@ -64,9 +64,9 @@ namespace SPIWindowsApplication
             if (i.Length > 2)
             {
                 // Must run before the legacyBox1 check below, which decides the Module1 values
-                // from this box. Convert.ToBoolean accepts only "True" or "False" in any letter
-                // case and throws FormatException on other text.
-                legacyBox1.Checked = Convert.ToBoolean(i[2]);            
+                // from this box. Only "True" or "False", in any letter case, are read; other text
+                // leaves the box unchecked.
+                legacyBox1.Checked = bool.TryParse(i[2], out bool legacy) && legacy;
             }
             
             if (i.Length > 1)

@@ -19,11 +19,11 @@ namespace SPIWindowsApplication
 
 
             // The legacy flag is applied before the channel numbers. Its checked state picks the
-            // loader mode further down, so it must be set before that point. Convert.ToBoolean
-            // accepts only "True"/"False" in any case and throws on other text.
+            // loader mode further down, so it must be set before that point. Only "True"/"False",
+            // in any case, are read; other text leaves the box unchecked.
             if (arguments.Length > 2)
             {
-                legacyBox1.Checked = Convert.ToBoolean(arguments[2]);
+                legacyBox1.Checked = bool.TryParse(arguments[2], out bool legacy) && legacy;
             }
 
             if (arguments.Length > 1)
