@@ -772,7 +772,7 @@ namespace SPIWindowsApplication
                 try
                 {
                     // Code page 1251 must match the encoding used by saveToolStripMenuItem_Click.
-                    StreamReader myFile = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.GetEncoding(1251));
+                    using StreamReader myFile = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.GetEncoding(1251));
 
                     // The frequency and channel block is optional. The header line is read and
                     // discarded whether it matches or not, and the seven panel values are then
@@ -842,7 +842,7 @@ namespace SPIWindowsApplication
                 {
                     // The file is overwritten rather than appended, since append is false. Its
                     // layout is the one openToolStripMenuItem_Click expects.
-                    StreamWriter myFile = new StreamWriter(saveFileDialog1.FileName, false, System.Text.Encoding.GetEncoding(1251));
+                    using StreamWriter myFile = new StreamWriter(saveFileDialog1.FileName, false, System.Text.Encoding.GetEncoding(1251));
 
                     myFile.WriteLine("Frequency: ");
                     myFile.WriteLine(comboBox_02.Text);

@@ -206,7 +206,7 @@ namespace SPIWindowsApplication
                     // Code page 1251 is used for both saving and loading, so the text of the two
                     // combo boxes reads back unchanged. If the encoding changes on only one side,
                     // existing files no longer load correctly.
-                    StreamWriter myFile = new StreamWriter(saveFileDialog1.FileName, false, System.Text.Encoding.GetEncoding(1251));
+                    using StreamWriter myFile = new StreamWriter(saveFileDialog1.FileName, false, System.Text.Encoding.GetEncoding(1251));
 
                     // These three label lines are fixed markers. The loader compares the first
                     // line against "Frequency: " and skips the other two, so their text must stay
@@ -417,7 +417,7 @@ namespace SPIWindowsApplication
                 try
                 {
                     // Must use the same code page, 1251, as the save handler.
-                    StreamReader myFile = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.GetEncoding(1251));
+                    using StreamReader myFile = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.GetEncoding(1251));
 
                     // Defaults applied before the header check: all Box and Bo checkboxes are set
                     // to true, and buttons 4, 8 and 9 of each radio set are selected. A file
@@ -670,8 +670,8 @@ namespace SPIWindowsApplication
                         radioButto8b.Checked = Convert.ToBoolean(myFile.ReadLine());
                         radioButto9b.Checked = Convert.ToBoolean(myFile.ReadLine());
                     }
-                    // The reader is closed here only on the normal path, including when the marker
-                    // does not match.
+                    // The reader is closed here on the normal path, including when the marker does
+                    // not match; when a line above throws, the using declaration closes it.
                     myFile.Close();
                 }
                 catch (System.IO.FileNotFoundException ex)

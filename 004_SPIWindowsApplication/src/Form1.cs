@@ -142,7 +142,7 @@ namespace SPIWindowsApplication
                 try
                 {                    
                     // Code page 1251 must match the encoding the load handler reads with.
-                    StreamWriter streamwriter = new StreamWriter(saveFileDialog1.FileName, false, Encoding.GetEncoding(1251));
+                    using StreamWriter streamwriter = new StreamWriter(saveFileDialog1.FileName, false, Encoding.GetEncoding(1251));
                     streamwriter.WriteLine("Frequency: ");
                     streamwriter.WriteLine(comboBox_02.Text);
                     streamwriter.WriteLine("Channel state: ");
@@ -181,7 +181,7 @@ namespace SPIWindowsApplication
             {
                 try
                 {                    
-                    StreamReader StreamReader1 = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding(1251));
+                    using StreamReader StreamReader1 = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding(1251));
                     // Nothing is loaded unless the first line is exactly the header the save
                     // handler writes.
                     if (StreamReader1.ReadLine() == "Frequency: ")

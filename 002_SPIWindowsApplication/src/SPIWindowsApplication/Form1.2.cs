@@ -264,7 +264,7 @@ namespace SPIWindowsApplication
                 try
                 {
                     // Code page 1251 must match the encoding used when saving.
-                    StreamReader rstream = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding(1251));
+                    using StreamReader rstream = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding(1251));
                     // The header block is optional. If the first line is not exactly "Frequency:
                     // ", that line has already been used up. The next ReadLine then skips one more
                     // line as if it were the section title.
@@ -391,7 +391,7 @@ namespace SPIWindowsApplication
                 {
                     // Passing false overwrites any existing file rather than appending to it. Code
                     // page 1251 matches the reader.
-                    StreamWriter wstream = new StreamWriter(saveFileDialog1.FileName, false, Encoding.GetEncoding(1251));
+                    using StreamWriter wstream = new StreamWriter(saveFileDialog1.FileName, false, Encoding.GetEncoding(1251));
 
                     wstream.WriteLine("Frequency: ");
                     wstream.WriteLine(comboBox_02.Text);
