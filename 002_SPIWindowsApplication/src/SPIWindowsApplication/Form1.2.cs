@@ -266,8 +266,7 @@ namespace SPIWindowsApplication
                     // Code page 1251 must match the encoding used when saving.
                     using StreamReader rstream = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding(1251));
                     // The header block is optional. If the first line is not exactly "Frequency:
-                    // ", that line has already been used up. The next ReadLine then skips one more
-                    // line as if it were the section title.
+                    // ", that line was the "CDE1_L states: " section title and is already used up.
                     if (rstream.ReadLine() == "Frequency: ")
                     {
 
@@ -276,9 +275,9 @@ namespace SPIWindowsApplication
                         rstream.ReadLine();
                         comboBoxCDE1L_CH.Text = rstream.ReadLine();
                         comboBoxCDE1R_CH.Text = rstream.ReadLine();
+                        // This skips the "CDE1_L states: " title line.
+                        rstream.ReadLine();
                     }
-                    // This skips the "CDE1_L states: " title line.
-                    rstream.ReadLine();
                     // The L section holds 33 values, taps 1 to 20 and then 22 to 34. L tap 21 is
                     // neither read nor written. A missing line, a non-numeric line, or a value
                     // outside a control's Minimum/Maximum throws. That exception ends up in the
