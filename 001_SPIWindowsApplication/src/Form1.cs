@@ -774,9 +774,9 @@ namespace SPIWindowsApplication
                     // Code page 1251 must match the encoding used by saveToolStripMenuItem_Click.
                     using StreamReader myFile = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.GetEncoding(1251));
 
-                    // The frequency and channel block is optional. The header line is read and
-                    // discarded whether it matches or not, and the seven panel values are then
-                    // read from the lines that follow.
+                    // The frequency and channel block is optional. Without it the first line is the
+                    // "ADE1 states: " title, which this check uses up, and the nine panel values
+                    // are then read from the lines that follow.
                     if (myFile.ReadLine() == "Frequency: ")
                     {
                         //Frequency setting
