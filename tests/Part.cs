@@ -22,13 +22,11 @@ public sealed class Part : IDisposable
     // A folder of the test's own for the log and the state files: Mono's file dialog deadlocks
     // when it is answered while it makes thumbnails of the pictures in the folder it lists.
     public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-    public readonly string Log;
     // Titles of the modal windows answered, in order.
     public readonly List<string> Answered = new List<string>();
 
     public Part(bool board = true)
     {
-        Log = Path.Combine(Folder, "board.log");
         Environment.SetEnvironmentVariable("SPIBOARD_LOG", board ? Log : null);
         Module1.Mode1 = false;
         Form = new Form1();
@@ -48,6 +46,11 @@ public sealed class Part : IDisposable
     public string Last
     {
         get { return Frames.LastOrDefault(); }
+    }
+
+    public string Log
+    {
+        get { return Path.Combine(Folder, "board.log"); }
     }
 
     public string StateFile
