@@ -1068,7 +1068,7 @@ namespace SPIWindowsApplication
         /// <summary>
         /// Releases the container of the form's non-visual components, when there is one.
         /// </summary>
-        private void aby()
+        private void DisposeComponents()
         {
             if (components != null)
             {

@@ -324,14 +324,14 @@ namespace SPIWindowsApplication
             {
                 if (disposing)
                 {
-                    this.aby();
+                    this.DisposeComponents();
                 }
 
             }
             finally
             {
 
-                // In finally so the base cleanup still runs if aby throws.
+                // In finally so the base cleanup still runs if DisposeComponents throws.
                 base.Dispose(disposing);
 
             }
