@@ -715,7 +715,7 @@ namespace SPIWindowsApplication
 
 
             //Check baord connection
-            Module1.asic_version = Module1.ch_pq();
+            Module1.asic_version = Module1.CheckBoardConnection();
 
             //in not connected then show message and stay in demo mode
             if (Module1.asic_version == false)

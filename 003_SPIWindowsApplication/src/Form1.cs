@@ -102,10 +102,10 @@ namespace SPIWindowsApplication
             }
             //
 
-            Module1.asic_version = Module1.ch_pq();
+            Module1.asic_version = Module1.CheckBoardConnection();
 
-            // asic_version holds the result of Module1.ch_pq(). When it is false, label_13 is shown, and the
-            // rest of startup still runs.
+            // asic_version holds the result of Module1.CheckBoardConnection(). When it is false,
+            // label_13 is shown, and the rest of startup still runs.
             if (!Module1.asic_version)
             {
                 label_13.Visible = true;

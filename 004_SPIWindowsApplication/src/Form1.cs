@@ -74,7 +74,7 @@ namespace SPIWindowsApplication
                 comboBoxADE1_CH.Text = i[1];
             }
             
-            Module1.asic_version = Module1.ch_pq();
+            Module1.asic_version = Module1.CheckBoardConnection();
             if (!(Module1.asic_version))
             {
                 label_13.Visible = true;

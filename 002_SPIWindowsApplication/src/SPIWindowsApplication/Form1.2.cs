@@ -37,9 +37,9 @@ namespace SPIWindowsApplication
                 comboBoxCDE1L_CH.Text = Convert.ToString(Convert.ToInt16(arguments[1]) + 1);
             }
 
-            // The result of ch_pq is kept in asic_version. When it is false, label_13 is shown to
-            // the user.
-            Module1.asic_version = Module1.ch_pq();
+            // The result of CheckBoardConnection is kept in asic_version. When it is false,
+            // label_13 is shown to the user.
+            Module1.asic_version = Module1.CheckBoardConnection();
             if (!Module1.asic_version)
                 {
                     label_13.Visible = true;

@@ -36,7 +36,7 @@ namespace SPIWindowsApplication
         /// <summary>
         /// Opens the board; true when one answered.
         /// </summary>
-        public static bool ch_pq()
+        public static bool CheckBoardConnection()
         {
             deviceHandle = OpenDevice();
             return deviceHandle != IntPtr.Zero;
