@@ -230,13 +230,14 @@ namespace SPIWindowsApplication
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             PictureBox[] pictureBoxes = new PictureBox[5] { pictureBox1, pictureBox1c, pictureBox2c, pictureBox3c, pictureBox4c };
-            // Text matching none of the choices leaves jp at its previous value. "All" maps to 0.
-            Module1.jp = (comboBox1.Text == "1") ? (byte)1 : Module1.jp;
-            Module1.jp = (comboBox1.Text == "2") ? (byte)2 : Module1.jp;
-            Module1.jp = (comboBox1.Text == "3") ? (byte)3 : Module1.jp;
-            Module1.jp = (comboBox1.Text == "4") ? (byte)4 : Module1.jp;
-            Module1.jp = (comboBox1.Text == "All") ? (byte)0 : Module1.jp;
-            if (Module1.jp == 0)
+            // Text matching none of the choices leaves shown_channel at its previous value. "All"
+            // maps to 0.
+            Module1.shown_channel = (comboBox1.Text == "1") ? (byte)1 : Module1.shown_channel;
+            Module1.shown_channel = (comboBox1.Text == "2") ? (byte)2 : Module1.shown_channel;
+            Module1.shown_channel = (comboBox1.Text == "3") ? (byte)3 : Module1.shown_channel;
+            Module1.shown_channel = (comboBox1.Text == "4") ? (byte)4 : Module1.shown_channel;
+            Module1.shown_channel = (comboBox1.Text == "All") ? (byte)0 : Module1.shown_channel;
+            if (Module1.shown_channel == 0)
             {
                 panel145.Visible = true;
                 panel3.Visible = true;
@@ -256,11 +257,11 @@ namespace SPIWindowsApplication
                 panel45.Visible = false;
                 panel67.Visible = false;
                 richTextBox1.Location = new Point(3, 346);
-                // Starts at 1 so that jp 1..4 picks pictureBox1c..pictureBox4c. pictureBox1 at
-                // index 0 is never changed here.
+                // Starts at 1 so that shown_channel 1..4 picks pictureBox1c..pictureBox4c.
+                // pictureBox1 at index 0 is never changed here.
                 for (int i = 1; i < 5; i++)
                 {
-                    if (i == Module1.jp) 
+                    if (i == Module1.shown_channel) 
                     {
                         pictureBoxes[i].Visible = true;
                     } 

@@ -25,7 +25,8 @@ namespace SPIWindowsApplication
         public static int ch1L;
         public static int ch1R;
         public static int line1;
-        public static byte jp;
+        // The channel part 004 shows: 1 to 4, or 0 for All.
+        public static byte shown_channel;
         public static IntPtr deviceHandle;
 
         public static IntPtr OpenDevice()
