@@ -60,18 +60,18 @@ namespace SPIWindowsApplication
            
             // Element 0 is the program path, so the first user argument is at index 1 and the
             // second at index 2.
-            string[] i = Environment.GetCommandLineArgs();
-            if (i.Length > 2)
+            string[] arguments = Environment.GetCommandLineArgs();
+            if (arguments.Length > 2)
             {
                 // Must run before the legacyBox1 check below, which decides the Module1 values
                 // from this box. Only "True" or "False", in any letter case, are read; other text
                 // leaves the box unchecked.
-                legacyBox1.Checked = bool.TryParse(i[2], out bool legacy) && legacy;
+                legacyBox1.Checked = bool.TryParse(arguments[2], out bool legacy) && legacy;
             }
             
-            if (i.Length > 1)
+            if (arguments.Length > 1)
             {
-                comboBoxADE1_CH.Text = i[1];
+                comboBoxADE1_CH.Text = arguments[1];
             }
             
             Module1.asic_version = Module1.CheckBoardConnection();
