@@ -33,8 +33,8 @@ namespace CrtImplementationDetails
                 Monitor.Enter(@lock, ref lockTaken);
                 // The delegate is prepared at registration, so running it during shutdown does not
                 // depend on JIT compilation then.
-                RuntimeHelpers.PrepareDelegate((Delegate)handler);
-                this.Push((object)handler);
+                RuntimeHelpers.PrepareDelegate(handler);
+                this.Push(handler);
             }
             finally
             {

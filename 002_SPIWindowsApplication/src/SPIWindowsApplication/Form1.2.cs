@@ -102,82 +102,82 @@ namespace SPIWindowsApplication
             if (comboBox_lineCDE1.Text == "YI")
             {
 
-                numericUpDown2L_1.Value = (decimal)minvalue;
-                numericUpDown4L_1.Value = (decimal)minvalue;
-                numericUpDown6L_1.Value = (decimal)minvalue;
-                numericUpDown8L_1.Value = (decimal)minvalue;
-                numericUpDown11L_1.Value = (decimal)minvalue;
-                numericUpDown13L_1.Value = (decimal)minvalue;
-                numericUpDown15L_1.Value = (decimal)minvalue;
-                numericUpDown17L_1.Value = (decimal)minvalue;
-                numericUpDown19L_1.Value = (decimal)minvalue;
-                numericUpDown23L_1.Value = (decimal)minvalue;
-                numericUpDown25L_1.Value = (decimal)minvalue;
-                numericUpDown27L_1.Value = (decimal)minvalue;
-                numericUpDown29L_1.Value = (decimal)minvalue;
-                numericUpDown31L_1.Value = (decimal)minvalue;
-                numericUpDown33L_1.Value = (decimal)minvalue;
+                numericUpDown2L_1.Value = minvalue;
+                numericUpDown4L_1.Value = minvalue;
+                numericUpDown6L_1.Value = minvalue;
+                numericUpDown8L_1.Value = minvalue;
+                numericUpDown11L_1.Value = minvalue;
+                numericUpDown13L_1.Value = minvalue;
+                numericUpDown15L_1.Value = minvalue;
+                numericUpDown17L_1.Value = minvalue;
+                numericUpDown19L_1.Value = minvalue;
+                numericUpDown23L_1.Value = minvalue;
+                numericUpDown25L_1.Value = minvalue;
+                numericUpDown27L_1.Value = minvalue;
+                numericUpDown29L_1.Value = minvalue;
+                numericUpDown31L_1.Value = minvalue;
+                numericUpDown33L_1.Value = minvalue;
 
             }
 
             if (comboBox_lineCDE1.Text == "YQ")
             {
-                numericUpDown3L_1.Value = (decimal)minvalue;
-                numericUpDown5L_1.Value = (decimal)minvalue;
-                numericUpDown7L_1.Value = (decimal)minvalue;
-                numericUpDown9L_1.Value = (decimal)minvalue;
-                numericUpDown12L_1.Value = (decimal)minvalue;
-                numericUpDown14L_1.Value = (decimal)minvalue;
-                numericUpDown16L_1.Value = (decimal)minvalue;
-                numericUpDown18L_1.Value = (decimal)minvalue;
-                numericUpDown20L_1.Value = (decimal)minvalue;
-                numericUpDown24L_1.Value = (decimal)minvalue;
-                numericUpDown26L_1.Value = (decimal)minvalue;
-                numericUpDown28L_1.Value = (decimal)minvalue;
-                numericUpDown30L_1.Value = (decimal)minvalue;
-                numericUpDown32L_1.Value = (decimal)minvalue;
-                numericUpDown34L_1.Value = (decimal)minvalue;
+                numericUpDown3L_1.Value = minvalue;
+                numericUpDown5L_1.Value = minvalue;
+                numericUpDown7L_1.Value = minvalue;
+                numericUpDown9L_1.Value = minvalue;
+                numericUpDown12L_1.Value = minvalue;
+                numericUpDown14L_1.Value = minvalue;
+                numericUpDown16L_1.Value = minvalue;
+                numericUpDown18L_1.Value = minvalue;
+                numericUpDown20L_1.Value = minvalue;
+                numericUpDown24L_1.Value = minvalue;
+                numericUpDown26L_1.Value = minvalue;
+                numericUpDown28L_1.Value = minvalue;
+                numericUpDown30L_1.Value = minvalue;
+                numericUpDown32L_1.Value = minvalue;
+                numericUpDown34L_1.Value = minvalue;
             }
 
             if (comboBox_lineCDE1.Text == "XI")
             {
 
-                numericUpDown2R_1.Value = (decimal)minvalue;
-                numericUpDown4R_1.Value = (decimal)minvalue;
-                numericUpDown6R_1.Value = (decimal)minvalue;
-                numericUpDown8R_1.Value = (decimal)minvalue;
-                numericUpDown11R_1.Value = (decimal)minvalue;
-                numericUpDown13R_1.Value = (decimal)minvalue;
-                numericUpDown15R_1.Value = (decimal)minvalue;
-                numericUpDown17R_1.Value = (decimal)minvalue;
-                numericUpDown19R_1.Value = (decimal)minvalue;
-                numericUpDown23R_1.Value = (decimal)minvalue;
-                numericUpDown25R_1.Value = (decimal)minvalue;
-                numericUpDown27R_1.Value = (decimal)minvalue;
-                numericUpDown29R_1.Value = (decimal)minvalue;
-                numericUpDown31R_1.Value = (decimal)minvalue;
-                numericUpDown33R_1.Value = (decimal)minvalue;
+                numericUpDown2R_1.Value = minvalue;
+                numericUpDown4R_1.Value = minvalue;
+                numericUpDown6R_1.Value = minvalue;
+                numericUpDown8R_1.Value = minvalue;
+                numericUpDown11R_1.Value = minvalue;
+                numericUpDown13R_1.Value = minvalue;
+                numericUpDown15R_1.Value = minvalue;
+                numericUpDown17R_1.Value = minvalue;
+                numericUpDown19R_1.Value = minvalue;
+                numericUpDown23R_1.Value = minvalue;
+                numericUpDown25R_1.Value = minvalue;
+                numericUpDown27R_1.Value = minvalue;
+                numericUpDown29R_1.Value = minvalue;
+                numericUpDown31R_1.Value = minvalue;
+                numericUpDown33R_1.Value = minvalue;
 
             }
 
             if (comboBox_lineCDE1.Text == "XQ")
             {
 
-                numericUpDown3R_1.Value = (decimal)minvalue;
-                numericUpDown5R_1.Value = (decimal)minvalue;
-                numericUpDown7R_1.Value = (decimal)minvalue;
-                numericUpDown9R_1.Value = (decimal)minvalue;
-                numericUpDown12R_1.Value = (decimal)minvalue;
-                numericUpDown14R_1.Value = (decimal)minvalue;
-                numericUpDown16R_1.Value = (decimal)minvalue;
-                numericUpDown18R_1.Value = (decimal)minvalue;
-                numericUpDown20R_1.Value = (decimal)minvalue;
-                numericUpDown24R_1.Value = (decimal)minvalue;
-                numericUpDown26R_1.Value = (decimal)minvalue;
-                numericUpDown28R_1.Value = (decimal)minvalue;
-                numericUpDown30R_1.Value = (decimal)minvalue;
-                numericUpDown32R_1.Value = (decimal)minvalue;
-                numericUpDown34R_1.Value = (decimal)minvalue;
+                numericUpDown3R_1.Value = minvalue;
+                numericUpDown5R_1.Value = minvalue;
+                numericUpDown7R_1.Value = minvalue;
+                numericUpDown9R_1.Value = minvalue;
+                numericUpDown12R_1.Value = minvalue;
+                numericUpDown14R_1.Value = minvalue;
+                numericUpDown16R_1.Value = minvalue;
+                numericUpDown18R_1.Value = minvalue;
+                numericUpDown20R_1.Value = minvalue;
+                numericUpDown24R_1.Value = minvalue;
+                numericUpDown26R_1.Value = minvalue;
+                numericUpDown28R_1.Value = minvalue;
+                numericUpDown30R_1.Value = minvalue;
+                numericUpDown32R_1.Value = minvalue;
+                numericUpDown34R_1.Value = minvalue;
             }
 
         }
