@@ -725,10 +725,9 @@ namespace SPIWindowsApplication
             }
 
             //Make it small size
-            System.Drawing.Size size = new System.Drawing.Size(287,324);
             // This height hides the expert controls below the panel. EDM_Click enlarges the form
             // to reveal them.
-            this.Size = size;
+            this.Size = new Size(287, 324);
             //Frequency selection
             this.comboBox_02.Enabled = false;
             //Expert command line
@@ -765,9 +764,7 @@ namespace SPIWindowsApplication
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = openFileDialog1.ShowDialog();
-
-            if (result == DialogResult.OK && openFileDialog1.FileName != null)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && openFileDialog1.FileName != null)
             {
                 try
                 {
@@ -794,22 +791,15 @@ namespace SPIWindowsApplication
                     // numbers as plain integers.
                     checkBox1_ADE1.Checked = Convert.ToBoolean(myFile.ReadLine());
                     checkBox2_ADE1.Checked = Convert.ToBoolean(myFile.ReadLine());
-                    decimal Val1 = Convert.ToDecimal(myFile.ReadLine());
                     // A value outside the control's Minimum/Maximum throws here. Values already
                     // assigned stay applied, and the rest keep their previous values.
-                    numericUpDown1_ADE1.Value = Val1;
-                    decimal Val2 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown2_ADE1.Value = Val2;
-                    decimal Val3 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown3_ADE1.Value = Val3;
-                    decimal Val4 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown4_ADE1.Value = Val4;
-                    decimal Val5 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown5_ADE1.Value = Val5;
-                    decimal Val6 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown6_ADE1.Value = Val6;
-                    decimal Val7 = Convert.ToDecimal(myFile.ReadLine());
-                    numericUpDown7_ADE1.Value = Val7;
+                    numericUpDown1_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown2_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown3_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown4_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown5_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown6_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
+                    numericUpDown7_ADE1.Value = Convert.ToDecimal(myFile.ReadLine());
  
                     myFile.Close();
                 }
@@ -835,8 +825,7 @@ namespace SPIWindowsApplication
         {
             // The last loaded file is suggested as the save target.
             saveFileDialog1.FileName = openFileDialog1.FileName;
-            DialogResult result = saveFileDialog1.ShowDialog();
-            if (result == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -853,20 +842,13 @@ namespace SPIWindowsApplication
                     myFile.WriteLine("ADE1 states: ");
                     myFile.WriteLine(checkBox1_ADE1.Checked);
                     myFile.WriteLine(checkBox2_ADE1.Checked);
-                    decimal Val1 = numericUpDown1_ADE1.Value;
-                    myFile.WriteLine(Val1);
-                    decimal Val2 = numericUpDown2_ADE1.Value;
-                    myFile.WriteLine(Val2);
-                    decimal Val3 = numericUpDown3_ADE1.Value;
-                    myFile.WriteLine(Val3);
-                    decimal Val4 = numericUpDown4_ADE1.Value;
-                    myFile.WriteLine(Val4);
-                    decimal Val5 = numericUpDown5_ADE1.Value;
-                    myFile.WriteLine(Val5);
-                    decimal Val6 = numericUpDown6_ADE1.Value;
-                    myFile.WriteLine(Val6);
-                    decimal Val7 = numericUpDown7_ADE1.Value;
-                    myFile.WriteLine(Val7);
+                    myFile.WriteLine(numericUpDown1_ADE1.Value);
+                    myFile.WriteLine(numericUpDown2_ADE1.Value);
+                    myFile.WriteLine(numericUpDown3_ADE1.Value);
+                    myFile.WriteLine(numericUpDown4_ADE1.Value);
+                    myFile.WriteLine(numericUpDown5_ADE1.Value);
+                    myFile.WriteLine(numericUpDown6_ADE1.Value);
+                    myFile.WriteLine(numericUpDown7_ADE1.Value);
 
                     myFile.Close();
                 }
@@ -881,8 +863,7 @@ namespace SPIWindowsApplication
 
         private void EDM_Click(object sender, EventArgs e)
         {
-            System.Drawing.Size size = new System.Drawing.Size(287, 460);
-            this.Size = size;
+            this.Size = new Size(287, 460);
             this.comboBox_02.Enabled = true;
             this.richTextBox1.Visible = true;
             this.legacyBox1.Visible = true;
@@ -893,8 +874,7 @@ namespace SPIWindowsApplication
 
         private void ESM_Click(object sender, EventArgs e)
         {
-            System.Drawing.Size size = new System.Drawing.Size(287, 324);
-            this.Size = size;
+            this.Size = new Size(287, 324);
             this.comboBox_02.Enabled = false;
             //Expert command line
             this.richTextBox1.Visible = false;

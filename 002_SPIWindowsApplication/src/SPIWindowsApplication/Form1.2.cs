@@ -49,8 +49,7 @@ namespace SPIWindowsApplication
 
             // A height of 276 is the collapsed simple view. EDM_Click grows the form to 407 and
             // ESM_Click shrinks it back, so these three sizes must stay in step.
-            Size sz = new Size(1215, 276);
-            Size = sz;
+            Size = new Size(1215, 276);
             comboBox_02.Enabled = false;
             richTextBox1.Visible = false;
             legacyBox1.Visible = false;
@@ -488,8 +487,7 @@ namespace SPIWindowsApplication
             comboBox_02.Enabled = true;
             richTextBox1.Visible = true;
             legacyBox1.Visible = true;
-            Size sz = new Size(1215, 407);
-            Size = sz;
+            Size = new Size(1215, 407);
             comboBoxCDE1L_CH.Enabled = true;
             comboBoxCDE1R_CH.Enabled = true;
             Module1.Mode1 = true;
@@ -503,8 +501,7 @@ namespace SPIWindowsApplication
             comboBox_02.Enabled = false;
             richTextBox1.Visible = false;
             legacyBox1.Visible = false;
-            Size sz = new Size(1215, 276);
-            Size = sz;
+            Size = new Size(1215, 276);
             comboBoxCDE1L_CH.Enabled = false;
             comboBoxCDE1R_CH.Enabled = false;
             Module1.Mode1 = false;
