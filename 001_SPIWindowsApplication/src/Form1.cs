@@ -781,7 +781,7 @@ namespace SPIWindowsApplication
 
                         // This skips the "Channels state: " label line.
                         myFile.ReadLine();
-                        comboBoxADE1_CH.Text = myFile.ReadLine(); ;
+                        comboBoxADE1_CH.Text = myFile.ReadLine();
 
                         // This skips the "ADE1 states: " label line.
                         myFile.ReadLine();
